@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace ASPPatterns.Chap4.DependencyInjection.Model
+{
+    public interface IProductRepository
+    {
+        IEnumerable<Product> FindAll();
+    }
+}

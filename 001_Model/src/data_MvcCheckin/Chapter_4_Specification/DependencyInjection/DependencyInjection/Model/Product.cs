@@ -1,0 +1,6 @@
+namespace ASPPatterns.Chap4.DependencyInjection.Model
+{
+    public class Product
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace ASPPatterns.Chap8.FrontController.UI.Web.Views.Home
+{
+    using Domain;
+
+    public partial class Index : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

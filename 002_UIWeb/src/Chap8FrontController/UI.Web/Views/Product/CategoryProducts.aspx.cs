@@ -1,0 +1,13 @@
+using System;
+
+namespace ASPPatterns.Chap8.FrontController.UI.Web.Views.Product
+{
+    using Domain;
+
+    public partial class CategoryProducts : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}

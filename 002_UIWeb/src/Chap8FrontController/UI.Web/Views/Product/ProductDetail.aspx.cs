@@ -1,0 +1,14 @@
+using System;
+
+namespace ASPPatterns.Chap8.FrontController.UI.Web.Views.Product
+{
+    using Domain;
+
+    public partial class ProductDetail : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

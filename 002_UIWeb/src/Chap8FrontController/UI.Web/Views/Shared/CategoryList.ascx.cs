@@ -1,0 +1,14 @@
+using System;
+
+namespace ASPPatterns.Chap8.FrontController.UI.Web.Views.Shared
+{
+    using Domain;
+
+    public partial class CategoryList : System.Web.UI.UserControl
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}
