@@ -2,7 +2,7 @@ using System;
 
 namespace ASPPatterns.Chap8.FrontController.UI.Web.Views.Home
 {
-    using Domain;
+    using ASPPatterns.Chap4.DependencyInjection.Model;
 
     public partial class Index : System.Web.UI.Page
     {

@@ -2,7 +2,7 @@ using System;
 
 namespace ASPPatterns.Chap8.FrontController.UI.Web.Views.Product
 {
-    using Domain;
+    using ASPPatterns.Chap4.DependencyInjection.Model;
 
     public partial class ProductDetail : System.Web.UI.Page
     {

@@ -1,0 +1,1 @@
+<%@ Application Inherits="ASPPatterns.Chap8.FrontController.UI.Web.Global" %>

@@ -1,0 +1,5 @@
+<%@ Control Inherits="ASPPatterns.Chap8.FrontController.UI.Web.Views.Shared.ProductList" %>
+<%@ Import Namespace="ASPPatterns.Chap4.DependencyInjection.Model" %>
+<% foreach (var product in new ProductService().GetProducts()) { %>
+<p><a href="../Product/ProductDetail.aspx?Id=<%= product.Id %>"><%: product.Name %></a> <%= product.Price %></p>
+<% } %>
