@@ -13,8 +13,7 @@ namespace ASPPatterns.Chap4.DependencyInjection.Model
 
         public IEnumerable<Product> GetProducts()
         {
-            IEnumerable<Product> products = this._productRepository.FindAll();
-            return products;
+            return this._productRepository.FindAll();
         }
     }
 }
